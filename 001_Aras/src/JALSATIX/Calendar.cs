@@ -319,6 +319,7 @@ namespace JALSATIX
                       btnBaseCollection[indexBtnofMonth].FontColor = System.Drawing.Color.Black;
                   }
                   btnBaseCollection[indexBtnofMonth].Day = ThisDate.Day;
+                  btnBaseCollection[indexBtnofMonth].Show();
                   // Buttons are reused from month to month, so every field is overwritten here.
                   // Days without a record get zeros, false and DateTime(1, 1, 1), which stops the
                   // previous month's values from staying on screen.
