@@ -199,7 +199,8 @@ public class CalendarTests : IDisposable
         Store("NMT01", month.AddMonths(1).AddDays(4), 58f, 24, 10, false, false, null);
         Store("NMT01", month.AddMonths(13), 52f, 12, 5, true, true, month.AddMonths(13).AddHours(6));
         calendar.SetPara(Db(), "NMT01");
-        Click(Cell((int)month.DayOfWeek));
+        btnBase first = Cell((int)month.DayOfWeek);
+        Click(first);
 
         foreach (var step in Enumerable.Repeat(Tuple.Create("btnNextMonth", 1), 13)
             .Concat(new[] { Tuple.Create("btnPreYear", -12), Tuple.Create("btnNextYear", 12), Tuple.Create("btnPreMonth", -1) }))
@@ -211,6 +212,7 @@ public class CalendarTests : IDisposable
             AssertMonthShown(month, "NMT01");
         }
         Assert.Equal(new[] { month.Year, month.Month }, new[] { calendar.Year, calendar.Month });
+        Assert.False(LooksSelected(first));
     }
 
     [Fact]
