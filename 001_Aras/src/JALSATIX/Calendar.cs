@@ -280,14 +280,10 @@ namespace JALSATIX
                lblYear.Text = MyYear.ToString();
               lblMonth.Text = MyMonth.ToString();
               DateTime thisMonth = new DateTime(MyYear, MyMonth, 1);
-              int tmpYear = MyYear;
-              int tmpMonth = MyMonth;
-              // This holds the last date of the shown month, not the first: for February 2008,
-              // March 1 minus one day gives February 29.
-              DateTime FirstDay = new DateTime(tmpYear, tmpMonth, 1).AddMonths(1).AddDays(-1);
-              // LastDay.Day is the number of days in the month, so the loop below fills 28 to 31
-              // buttons.
-              DateTime LastDay = new DateTime(tmpYear, tmpMonth, FirstDay.Day);
+              // The last date of the shown month: for February 2008, March 1 minus one day gives
+              // February 29. LastDay.Day is the number of days in the month, so the loop below
+              // fills 28 to 31 buttons.
+              DateTime LastDay = thisMonth.AddMonths(1).AddDays(-1);
 
 
               // DayOfWeek runs Sunday 0 to Saturday 6, which matches the grid's columns because
