@@ -393,10 +393,9 @@ namespace JALSATIX
             CalendarRefresh();
 
             //同时显示月指针清除
-            EventArgs DoNothing = new EventArgs();
             // The host is told only after the new month's data is loaded and drawn. As with
             // CalendarClicked, a handler must be attached.
-            CalendarChangePage(this, DoNothing);
+            CalendarChangePage(this, EventArgs.Empty);
 
         }
     
@@ -423,8 +422,7 @@ namespace JALSATIX
             CalendarRefresh();
 
             //同时显示月指针清除
-            EventArgs DoNothing = new EventArgs();
-            CalendarChangePage(this, DoNothing);
+            CalendarChangePage(this, EventArgs.Empty);
         }
 
         /// <summary>
@@ -450,8 +448,7 @@ namespace JALSATIX
             CalendarRefresh();
 
             //同时显示月指针清除
-            EventArgs DoNothing = new EventArgs();
-            CalendarChangePage(this, DoNothing);
+            CalendarChangePage(this, EventArgs.Empty);
 
         }
 
@@ -478,8 +475,7 @@ namespace JALSATIX
             CalendarRefresh();
 
             //同时显示月指针清除
-            EventArgs DoNothing = new EventArgs();
-            CalendarChangePage(this, DoNothing);
+            CalendarChangePage(this, EventArgs.Empty);
         }
         #endregion
 
