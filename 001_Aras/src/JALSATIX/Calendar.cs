@@ -236,7 +236,7 @@ namespace JALSATIX
                 Btn.SetIndexOfCol(index);
                 index++;
                 Btn.HourNum = 0;
-                Btn.SingelClick += new btnBase.BtnBaseDubClickEventHandler(btnBase_Click);
+                Btn.SingelClick += new btnBase.BtnBaseClickEventHandler(btnBase_Click);
                 // The index has already been incremented, so the tab order runs 1 to 42 in grid
                 // order.
                 Btn.TabIndex = index;//tabstop

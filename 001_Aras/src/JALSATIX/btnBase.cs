@@ -14,12 +14,12 @@ namespace JALSATIX
         /// </summary>
         /// <param name="sender">被点击的按钮</param>
         /// <param name="e">按钮序数和当天数据</param>
-        public delegate void BtnBaseDubClickEventHandler(object sender, btnBaseBCEvArgs e);
+        public delegate void BtnBaseClickEventHandler(object sender, btnBaseBCEvArgs e);
 
         /// <summary>
         /// 单击按钮的事件，每次单击都切换选中状态
         /// </summary>
-        public event BtnBaseDubClickEventHandler SingelClick;
+        public event BtnBaseClickEventHandler SingelClick;
 
         int MyIndexOfCol;//按钮在日历集合中的序数
         int MyDay;//几号
