@@ -66,7 +66,7 @@ namespace Aras.I18NUtils
                         }
                         finally
                         {
-                            if (timeZoneKey != null) { ((IDisposable)timeZoneKey).Dispose(); }
+                            if (timeZoneKey != null) { timeZoneKey.Dispose(); }
                         }
                     }
                 }
